@@ -1,0 +1,6 @@
+internal class Module {
+    public static void main() {
+        // Prints "1001 is odd" after 1002 nested parity calls.
+        EvenOdd.Test(1001);
+    }
+}

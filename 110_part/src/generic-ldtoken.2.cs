@@ -1,0 +1,34 @@
+using System;
+
+public class ClassA { }
+
+public class Gen<T>
+{
+    public Type typeOfT ()
+    {
+        Type t = typeof (T);
+        return t;
+    }
+
+    public Type typeOfGenT ()
+    {
+        // Inside Gen<T>, typeof(Gen<T>) gives the constructed type, so Gen<ClassA> here, never the
+        // open generic definition.
+        Type t = typeof (Gen<T>);
+        return t;
+    }
+}
+
+public class main
+{
+    public static int Main()
+    {
+        Gen< ClassA > a = new Gen< ClassA > ();
+        if (a.typeOfT() != typeof(ClassA))
+            return 1;
+        // Any mismatch in either check returns exit code 1.
+        if (a.typeOfGenT() != typeof(Gen< ClassA >))
+            return 1;
+        return 0;
+    }
+}
