@@ -3,8 +3,8 @@
 /// </summary>
 internal static class TestPrivatePath2 {
     public static int Main () {
-            // Short-circuit: Class2 is not called if Class1 already fails.
-            if((TestCsLib.Class1.Get5() != 5) || (TestCsLib.Class2.Get5() != 5)) 
+            // Short-circuit: FiveProvider is not called if NumberProvider already fails.
+            if((TestCsLib.NumberProvider.Get5() != 5) || (TestCsLib.FiveProvider.Get5() != 5)) 
               return 1;
             else
               return 0;
