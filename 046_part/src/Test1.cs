@@ -1,4 +1,4 @@
-public interface I1 : I2 { int M1(); }
+public interface I1 : I2 { int M1(); int I2.M2() { return 0; } }
 
 public interface I2 { int M2() { return 1; } }
 

@@ -14,8 +14,14 @@ public class NonGen {
   }
 }
 
-public class Gen<T> {
+public class Gen<T> where T : Exception {
 
+  public void except () {
+    try {
+      NonGen.doThrow ();
+    } catch (T) {
+    }
+  }
 }
 
 public class main {

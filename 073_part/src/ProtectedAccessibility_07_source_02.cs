@@ -1,3 +1,11 @@
+internal interface IHandler<T>
+{
+    static void M1()
+    {
+        System.Console.WriteLine("IHandler<" + typeof(T).Name + ">.M1");
+    }
+}
+
 internal class MiddleBase<T> : IHandler<T>
 {
 }

@@ -1,0 +1,2 @@
+public partial class main {
+  public void caller () { callee (); } }

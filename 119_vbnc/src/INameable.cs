@@ -1,0 +1,5 @@
+namespace vbnc {
+    public interface INameable {
+        string get_Name();
+    }
+}
