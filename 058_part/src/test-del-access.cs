@@ -28,4 +28,6 @@ class MethodAccessProbe
 
 		return 1;
 	}
+
+	static int Main () => test ();
 }

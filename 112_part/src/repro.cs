@@ -28,3 +28,6 @@ internal class Program {
 public interface IBase {
     void Signal ();
 }
+
+public interface IDerivedDerived : IBase {
+}

@@ -1,0 +1,7 @@
+partial class Program
+{
+    static void CreateInvalidInstantiation()
+    {
+        new Foo<int>();
+    }
+}
