@@ -1,0 +1,7 @@
+namespace FancyStuff {
+	public class FancyTest {
+		public void Write (string text) {
+			System.Console.WriteLine (text);
+		}
+	}
+}
