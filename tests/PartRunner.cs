@@ -12,11 +12,31 @@ static class PartRunner
     static readonly string Root = Output.Parent.Parent.Parent.Parent.FullName;
 
     // project: the folder of the program's project, relative to the root; its dll bears the folder's name.
-    public static (int Code, string Output) Run(string project, params string[] args)
+    public static string Dll(string project)
     {
-        string name = Path.GetFileName(project);
-        string dll = Path.Combine(Root, project, "bin", Configuration, "net10.0", name + ".dll");
+        string dll = Path.Combine(Root, project, "bin", Configuration, "net10.0", Path.GetFileName(project) + ".dll");
         Assert.True(File.Exists(dll), "not built: " + dll);
+        return dll;
+    }
+
+    public static (int Code, string Output) Run(string project, params string[] args) => Start(Dll(project), args);
+
+    // Runs a copy of the program's built folder, changed first by change(copy's folder).
+    public static (int Code, string Output) RunChanged(string project, Action<string> change)
+    {
+        string built = Path.GetDirectoryName(Dll(project));
+        string copy = Directory.CreateTempSubdirectory("built-").FullName;
+        foreach (string file in Directory.EnumerateFiles(built, "*", SearchOption.AllDirectories)) {
+            string target = Path.Combine(copy, Path.GetRelativePath(built, file));
+            Directory.CreateDirectory(Path.GetDirectoryName(target));
+            File.Copy(file, target);
+        }
+        change(copy);
+        return Start(Path.Combine(copy, Path.GetFileName(Dll(project))));
+    }
+
+    static (int Code, string Output) Start(string dll, params string[] args)
+    {
         var start = new ProcessStartInfo("dotnet") {
             WorkingDirectory = Directory.CreateTempSubdirectory("part-").FullName,
             RedirectStandardOutput = true,
@@ -32,7 +52,7 @@ static class PartRunner
         var error = process.StandardError.ReadToEndAsync();
         if (!process.WaitForExit(120_000)) {
             process.Kill(true);
-            Assert.Fail(project + " did not end within 120 s");
+            Assert.Fail(dll + " did not end within 120 s");
         }
         process.WaitForExit();
         return (process.ExitCode, (output.Result + error.Result).Replace("\r\n", "\n").Trim());

@@ -1,3 +1,4 @@
+using System.IO;
 using Xunit;
 
 // One run a program: it exits 0 (its own checks passed) and, where its output is its result, prints that.
@@ -140,5 +141,12 @@ public class ProgramTests
         var (code, output) = PartRunner.Run("027_part", "No.Such.Type");
         Assert.Equal(1, code);
         Assert.Equal("Type not found: No.Such.Type", output);
+    }
+
+    [Fact]
+    public void Test_exits_2_when_LoadLibraryW_cannot_load_the_native_library()
+    {
+        var (code, _) = PartRunner.RunChanged("111_part", folder => File.Delete(Path.Combine(folder, "vstests", "nativelibrary.dll")));
+        Assert.Equal(2, code);
     }
 }
