@@ -37,8 +37,9 @@ static class PartRunner
 
     static (int Code, string Output) Start(string dll, params string[] args)
     {
+        string work = Directory.CreateTempSubdirectory("part-").FullName;
         var start = new ProcessStartInfo("dotnet") {
-            WorkingDirectory = Directory.CreateTempSubdirectory("part-").FullName,
+            WorkingDirectory = work,
             RedirectStandardOutput = true,
             RedirectStandardError = true,
             RedirectStandardInput = true,
@@ -55,13 +56,14 @@ static class PartRunner
             Assert.Fail(dll + " did not end within 120 s");
         }
         process.WaitForExit();
+        Directory.Delete(work, true);
         return (process.ExitCode, (output.Result + error.Result).Replace("\r\n", "\n").Trim());
     }
 
     // The program's own checks passed (exit code 0) and, where given, it printed exactly the expected lines.
-    public static void Passes(string project, string expected = null, params string[] args)
+    public static void Passes(string project, string expected)
     {
-        var (code, output) = Run(project, args);
+        var (code, output) = Run(project);
         Assert.True(code == 0, $"{project} exited {code}:\n{output}");
         if (expected != null)
             Assert.Equal(expected, output);
