@@ -32,7 +32,9 @@ static class PartRunner
             File.Copy(file, target);
         }
         change(copy);
-        return Start(Path.Combine(copy, Path.GetFileName(Dll(project))));
+        var result = Start(Path.Combine(copy, Path.GetFileName(Dll(project))));
+        Directory.Delete(copy, true);
+        return result;
     }
 
     static (int Code, string Output) Start(string dll, params string[] args)
