@@ -1,4 +1,7 @@
+using System;
 using System.IO;
+using System.Reflection;
+using System.Threading.Tasks;
 using Xunit;
 
 // One run a program: it exits 0 (its own checks passed) and, where its output is its result, prints that.
@@ -148,5 +151,14 @@ public class ProgramTests
     {
         var (code, _) = PartRunner.RunChanged("111_part", folder => File.Delete(Path.Combine(folder, "vstests", "nativelibrary.dll")));
         Assert.Equal(2, code);
+    }
+
+    [Fact]
+    public async Task AsyncWithAwait_completes_its_task_after_the_delay()
+    {
+        var type = Assembly.LoadFrom(PartRunner.Dll("144_TestMonoAsyncGenerics")).GetType("TestMonoAsyncGenerics.TestMonoAsyncGenerics");
+        var task = (Task<object>)type.GetMethod("AsyncWithAwait").MakeGenericMethod(typeof(object)).Invoke(null, new object[] { 48 });
+        Assert.True(await Task.WhenAny(task, Task.Delay(TimeSpan.FromSeconds(10))) == task, "the task never completed");
+        Assert.Null(await task);
     }
 }

@@ -83,6 +83,7 @@ namespace TestMonoAsyncGenerics
                     awaiter.GetResult();
                     awaiter = default(TaskAwaiter);
                     result = default(TYPE_ARG);
+                    builder.SetResult(result);
                 }
                 catch (Exception exception)
                 {
