@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics.Tracing;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -160,5 +162,46 @@ public class ProgramTests
         var task = (Task<object>)type.GetMethod("AsyncWithAwait").MakeGenericMethod(typeof(object)).Invoke(null, new object[] { 48 });
         Assert.True(await Task.WhenAny(task, Task.Delay(TimeSpan.FromSeconds(10))) == task, "the task never completed");
         Assert.Null(await task);
+    }
+
+    [Fact]
+    public void Cache_Add_frees_the_weak_handle_it_replaces()
+    {
+        var add = Assembly.LoadFrom(PartRunner.Dll("141_WeakReferenceTest")).GetType("WeakReferenceTest.Cache").GetMethod("Add").MakeGenericMethod(typeof(object));
+        using var handles = new GCHandleCount();
+        long before = handles.AfterCollect();
+        for (int i = 0; i < 100_000; i++)
+            add.Invoke(null, new object[] { i, 7 });
+        long added = handles.AfterCollect() - before;
+        Assert.True(added < 1000, added + " GC handles left allocated");
+    }
+
+    // The runtime's count of GC handles, which it reports at the end of each collection.
+    sealed class GCHandleCount : EventListener
+    {
+        long count;
+        int collections;
+
+        public long AfterCollect()
+        {
+            int seen = collections;
+            GC.Collect();
+            Assert.True(SpinWait.SpinUntil(() => collections != seen, 10_000), "no GC heap statistics reported");
+            return Interlocked.Read(ref count);
+        }
+
+        protected override void OnEventSourceCreated(EventSource source)
+        {
+            if (source.Name == "Microsoft-Windows-DotNETRuntime")
+                EnableEvents(source, EventLevel.Informational, (EventKeywords)1); // GC
+        }
+
+        protected override void OnEventWritten(EventWrittenEventArgs e)
+        {
+            if (e.EventName != "GCHeapStats_V2")
+                return;
+            Interlocked.Exchange(ref count, Convert.ToInt64(e.Payload[e.PayloadNames.IndexOf("GCHandleCount")]));
+            Interlocked.Increment(ref collections);
+        }
     }
 }

@@ -30,6 +30,8 @@ namespace WeakReferenceTest {
             int idx = (int)(hc & (int)(table.Length - 1));
             lock (table)
             {
+                if (table[idx].IsAllocated)
+                    table[idx].Free();
                 table[idx] = GCHandle.Alloc(obj, GCHandleType.Weak);
             }
 
