@@ -2,23 +2,32 @@ using System;
 
 partial class Test <T> where T : System.Exception
 {
-	// Copies the one-dimensional array into a two-dimensional one: the ranks differ, so Array.Copy
-	// throws RankException.
-	static void Set <U> (System.Array ary) {
-		System.Array.Copy (ary, new string [1, ary.Length], ary.Length);
+	
+	public void test_catch () 	{
+		try {
+			System.Array ary;
+			ary = new string [10];
+			Set <T> (ary);
+		} catch (T) {
+		}
 	}
 }
 
 
 public partial class Program {
-	// Satisfied only when the action throws an E; any other exception escapes, and so does a
-	// missing one.
-	static void ExpectedException <E> (Action action) where E : Exception {
-		try {
-			action ();
-		} catch (E) {
-			return;
-		}
-		throw new Exception ("expected " + typeof (E).Name);
-	}
+    private delegate void Action ();
+
+    public static void Main()
+    {
+		ExpectedException<System.DivideByZeroException>(delegate
+			{
+				throw new DivideByZeroException();
+			}
+		);
+		// T is RankException, so test_catch swallows only that exception type; any other escapes
+		// Main.
+		Test<System.RankException> e = new Test<System.RankException>();
+		e.test_catch ();
+		
+    }
 }
