@@ -3,7 +3,7 @@ public class Test
 {
 	public static int Main()
 	{
-		double a = (double)5d;
+		double a = 5d;
 		object b = a;
 		// Unboxing must name the exact boxed type, or it throws.
 		double c = (double)b;

@@ -17,7 +17,7 @@ class Program
         il.Emit (OpCodes.Ldsfld, typeof (Host).GetField ("Field", BindingFlags.NonPublic | BindingFlags.Static));
         il.Emit (OpCodes.Ret);
 
-        Getter func = (Getter)(object)method.CreateDelegate (typeof (Getter));
+        Getter func = (Getter)method.CreateDelegate (typeof (Getter));
         Console.WriteLine (func ());
         // Exit code 0 means the private value was read correctly; 1 means it was not.
         return func () == 42 ? 0 : 1; 

@@ -8,10 +8,10 @@ namespace Test
 			int pos = 0;
 
 
-			l.Add ((object) 0);
-			l.Add ((object) 1);
-			l.Add ((object) 2);
-			l.Add ((object) 3);
+			l.Add (0);
+			l.Add (1);
+			l.Add (2);
+			l.Add (3);
 
 			foreach (int i in l) {
 				// Post-increment makes the returned position 1-based, so a failure never returns

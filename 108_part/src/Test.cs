@@ -11,7 +11,7 @@ public class Test
         int res = 0;
         res ++;
         nint p = to_intptr (1);
-        if ((int) (System.IntPtr) p != 1)
+        if ((int) p != 1)
             return res;
         res ++;
     

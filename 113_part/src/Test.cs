@@ -3,7 +3,7 @@ class Test
 {
   static double test()
   {
-    return (Double.NaN);
+    return Double.NaN;
   }
   private static int Main()
   {
@@ -13,7 +13,7 @@ class Test
       {
         test();
       }
-      double db = ((double)u64No1)/(((double)u64No2));
+      double db = (double)u64No1 / (double)u64No2;
       // Exact equality holds because correctly rounded division matches the literal's rounding.
       if (db!=3.960077)
       {

@@ -11,7 +11,7 @@ namespace WeakReferenceTest {
             // The mask only works while the table length is a power of two. It also clears the
             // sign bit, so a negative hc still gives an index in range. For example, 1048577 &
             // 1048575 = 1.
-            int idx = (int)(hc & (int)(table.Length - 1));
+            int idx = hc & (table.Length - 1);
 
             lock (table)
             {
@@ -27,7 +27,7 @@ namespace WeakReferenceTest {
         }
 
         public static T Add<T>(T obj, int hc) where T : class {
-            int idx = (int)(hc & (int)(table.Length - 1));
+            int idx = hc & (table.Length - 1);
             lock (table)
             {
                 if (table[idx].IsAllocated)

@@ -64,7 +64,7 @@ namespace TestMonoAsyncGenerics
                         awaiter = Task.Delay(100).GetAwaiter();
                         if (!awaiter.IsCompleted)
                         {
-                            state = (0);
+                            state = 0;
                             pendingAwaiter = awaiter;
                             // The builder takes this struct by reference; resumption runs MoveNext
                             // on the builder's copy, not the local in AsyncWithAwait.
@@ -78,7 +78,7 @@ namespace TestMonoAsyncGenerics
                         awaiter = pendingAwaiter;
                         taskAwaiter = default(TaskAwaiter);
                         pendingAwaiter = taskAwaiter;
-                        state = (-1);
+                        state = -1;
                     }
                     awaiter.GetResult();
                     awaiter = default(TaskAwaiter);
@@ -87,7 +87,7 @@ namespace TestMonoAsyncGenerics
                 }
                 catch (Exception exception)
                 {
-                    state = (-2);
+                    state = -2;
                     builder.SetException(exception);
                     return;
                 }

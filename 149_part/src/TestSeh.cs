@@ -37,7 +37,7 @@ static class TestSeh
         try
         {
             // This code has no managed mapping, so it must surface as a plain SEHException.
-            RaiseException(unchecked((uint)0x88888888), 0, 0, null);
+            RaiseException(0x88888888, 0, 0, null);
         }
         catch (SEHException)
         {

@@ -27,7 +27,7 @@ public class Driver
             // Reaching here means the call ran normally, which counts as failure.
             return 1;
         }
-        catch (global::System.BadImageFormatException)
+        catch (BadImageFormatException)
         {
             // Bad-image rejection is the passing result.
             return 0;
