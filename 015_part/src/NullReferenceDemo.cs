@@ -1,5 +1,4 @@
 using System;
-using System;
 
 static class NullReferenceDemo {
     public static int Main() {

@@ -13,22 +13,18 @@ class Program
     static void Main(string[] args)
     {
         Assembly Myapp = Assembly.GetExecutingAssembly();
-        Type[] Types;
-
-        Types = Myapp.GetTypes();
+        Type[] Types = Myapp.GetTypes();
 
         Type CsInit = Types.Where(x => x.Name.Contains("<PrivateImplementationDetails>")).Single();
 
         int[] this_testArray = new int[5];
-        Type myType = CsInit;
-
-        FieldInfo[] fields = myType.GetFields(BindingFlags.NonPublic | BindingFlags.Static);
+        FieldInfo[] fields = CsInit.GetFields(BindingFlags.NonPublic | BindingFlags.Static);
 
         // Single throws unless the type has exactly one non-public static field.
-        FieldInfo TypeH = fields.Single();
+        FieldInfo dataField = fields.Single();
 
         // Copies the field's embedded bytes into the array, so that data must cover all five ints.
-        RuntimeHelpers.InitializeArray(this_testArray, TypeH.FieldHandle);
+        RuntimeHelpers.InitializeArray(this_testArray, dataField.FieldHandle);
 
     }
 }

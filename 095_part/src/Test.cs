@@ -26,8 +26,6 @@ public class Test
         // needs freeing.
         Marshal.StructureToPtr(structure, p, false);
 
-        Type type = structure.GetType();
-
         if (Marshal.ReadInt32(p, 0) != 123) {
             return (1);
         }

@@ -6,16 +6,14 @@ public class Gen<T>
 {
     public Type typeOfT ()
     {
-        Type t = typeof (T);
-        return t;
+        return typeof (T);
     }
 
     public Type typeOfGenT ()
     {
         // Inside Gen<T>, typeof(Gen<T>) gives the constructed type, so Gen<ClassA> here, never the
         // open generic definition.
-        Type t = typeof (Gen<T>);
-        return t;
+        return typeof (Gen<T>);
     }
 }
 

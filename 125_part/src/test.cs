@@ -2,7 +2,7 @@ internal struct QNull {
 
   private static QNull instance;
 
-  internal static QNull Instance {get { QNull value = instance; return value;} }
+  internal static QNull Instance {get { return instance;} }
 }
 
 public class Testing {

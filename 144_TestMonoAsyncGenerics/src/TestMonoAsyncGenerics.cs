@@ -52,10 +52,8 @@ namespace TestMonoAsyncGenerics
             {
                 try
                 {
-                    bool flag = true;
                     TYPE_ARG result;
                     TaskAwaiter awaiter;
-                    TaskAwaiter taskAwaiter;
                     if (state != 0)
                     {
                         // This store happens synchronously inside Start, before the first await,
@@ -69,15 +67,13 @@ namespace TestMonoAsyncGenerics
                             // The builder takes this struct by reference; resumption runs MoveNext
                             // on the builder's copy, not the local in AsyncWithAwait.
                             builder.AwaitUnsafeOnCompleted<TaskAwaiter, AsyncWithAwaitStateMachine<TYPE_ARG>>(ref awaiter, ref this);
-                            flag = false;
                             return;
                         }
                     }
                     else
                     {
                         awaiter = pendingAwaiter;
-                        taskAwaiter = default(TaskAwaiter);
-                        pendingAwaiter = taskAwaiter;
+                        pendingAwaiter = default(TaskAwaiter);
                         state = -1;
                     }
                     awaiter.GetResult();
