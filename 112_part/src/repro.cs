@@ -18,8 +18,8 @@ internal class Program {
 		// Never changed, so Main always exits with code zero.
 		int result = 0;		
 		MemberDeclaration2 md = new MemberDeclaration2();
-		Dispatcher<IDerivedDerived> list  = new Dispatcher<IDerivedDerived>();
-		list.Add(md);
+		Dispatcher<IDerivedDerived> dispatcher = new Dispatcher<IDerivedDerived>();
+		dispatcher.Add(md);
 		Console.WriteLine("Main [Done]");
 		return result;
 	}
